@@ -1,8 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Every Unity callback here has an empty body, so adding this component changes nothing at
-/// runtime.
+/// Shows the start, focus and exit ads.
 /// </summary>
 public class AdController : MonoBehaviour
 {
@@ -14,19 +13,28 @@ public class AdController : MonoBehaviour
 
     void Start()
     {
+        AdMediator.initAdNetworks(Application.identifier);
+        initialized = true;
     }
     void showAds()
     {
-      
+        AdMediator.showInterstitial();
+        startAdShowed = true;
+        flag = false;
     }
 
     void LateUpdate ()
     {
-        
+        if (initialized && (!startAdShowed || flag))
+            showAds();
     }
 
     void Update()
     {
-       
+        if (!exitAdShowed && Input.GetKeyDown(KeyCode.Escape))
+        {
+            AdMediator.showInterstitialExit();
+            exitAdShowed = true;
+        }
     }
 }

@@ -3,30 +3,36 @@ using UnityEngine;
 public class AdMediator : MonoBehaviour
 {
     /// <summary>
-    /// Never assigned in this class, so it stays null until code sets it.
+    /// The current Android activity.
     /// </summary>
     static AndroidJavaObject jo;
 
     /// <summary>
-    /// Empty body: calling this starts no ad network and ignores the package name.
+    /// Starts the activity's ad networks for the package name.
     /// </summary>
     public static void initAdNetworks(string package_name)
     {
+        jo = new AndroidJavaClass("com.unity3d.player.UnityPlayer").GetStatic<AndroidJavaObject>("currentActivity");
+        jo.Call("initAdNetworks", package_name);
     }
 
     public static void showInterstitial()
     {
+        jo.Call("showInterstitial");
     }
 
     public static void showInterstitialExit()
     {
+        jo.Call("showInterstitialExit");
     }
 
     public static void cacheInterstitial()
     {
+        jo.Call("cacheInterstitial");
     }
 
     public static void showVideo()
     {
+        jo.Call("showVideo");
     }
 }

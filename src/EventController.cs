@@ -3,9 +3,11 @@ using UnityEngine;
 public class EventController : MonoBehaviour
 {
 	/// <summary>
-	/// Unity calls this when focus changes; the body is empty, so regaining focus triggers nothing.
+	/// Unity calls this when focus changes; regaining it asks for an ad.
 	/// </summary>
 	void OnApplicationFocus(bool focusStatus)
 	{
+		if (focusStatus)
+			AdController.flag = true;
 	}
 }
